@@ -1,0 +1,8 @@
+namespace PolarDB.PolarDBClient
+{
+    /// <summary>Builds PolarDB connection strings.</summary>
+    public class PolarDBConnectionStringBuilder
+    {
+        internal static readonly string[] EmptyStringArray = [];
+    }
+}
